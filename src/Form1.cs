@@ -40,7 +40,7 @@ namespace DeLogsReader
                 // One GetFiles call per pattern, so a file that matches two patterns is listed
                 // twice.
                 for (int i = 0; i < Settings1.Default.Extensions.Count; i++) 
-                FileListBox.Items.AddRange(SourceInfo.GetFiles(Settings1.Default.Extensions[i].ToString()));
+                FileListBox.Items.AddRange(Array.ConvertAll(SourceInfo.GetFiles(Settings1.Default.Extensions[i].ToString()), f => f.Name));
 
                 for (int i = 0; i < FileListBox.Items.Count; i++)
                     FileListBox.SetSelected(i, true); 
@@ -142,10 +142,7 @@ namespace DeLogsReader
                         {
                             matches = GetMatches(UserDefinedTxt.Text, allRead);
 
-                            // The cap is tested against the text box value, but the trimming below
-                            // uses the saved LimitMatches. If the two differ, RemoveRange can get
-                            // a negative count and throw. That error goes to the per-file catch.
-                            if (matches.Count > (Convert.ToInt16(LimitmatchTxt.Text)))
+                            if (matches.Count > Settings1.Default.LimitMatches)
                             {
                                 
 
@@ -286,13 +283,12 @@ namespace DeLogsReader
 
         /// <summary>
         /// This sets the colour key by testing the lowercased line for info, then warning, then
-        /// error, then the user's text. The "Info" test compares against a capitalised word in
-        /// lowercased text, so that branch is never taken.
+        /// error, then the user's text.
         /// </summary>
         private void AssignSearchLinelist(int i)
         {
 
-            if (Linelist[i].ContentLine.ToLower().Contains("Info"))
+            if (Linelist[i].ContentLine.ToLower().Contains("info"))
             {
                 Linelist[i].SearchString = "info";
             }
@@ -480,8 +476,8 @@ namespace DeLogsReader
 
         /// <summary>
         /// This cuts the "\r\n"-delimited line that contains offset match out of allRead. start is
-        /// the previous match and is used as a starting point so the walk doesn't begin at 0 again
-        /// for every match. When match equals start, the walk begins at 0.
+        /// the previous match, and the walk begins at the line break before it so that it doesn't
+        /// begin at 0 again for every match. When match equals start, the walk begins at 0.
         /// </summary>
         private string GetLine(string allRead, int match, int start)
         {
@@ -492,7 +488,7 @@ namespace DeLogsReader
 
             if (match != start)
             {
-                InIndex = start;
+                InIndex = Math.Max(0, allRead.LastIndexOf("\r\n", start));
             }
 
             while (InIndex <= match && InIndex >= 0)
@@ -625,10 +621,8 @@ namespace DeLogsReader
                 Settings1.Default.UseQuotation = UseQuotesCheck.Checked;
                 Settings1.Default.ShowEmptyFiles = ShowWOresultsCheck.Checked;
                 Settings1.Default.ShowStartEnd = StartEndChkbox.Checked;
-                // Extensions is cleared before LimitMatches is parsed. A parse error there leaves
-                // the in-memory extension list empty until the next save or restart.
-                Settings1.Default.Extensions.Clear();
                 Settings1.Default.LimitMatches = Convert.ToByte(LimitmatchTxt.Text);
+                Settings1.Default.Extensions.Clear();
 
                 for (int i = 0; i < ExtensionsListBox.Items.Count; i++)
                 {

@@ -17,7 +17,7 @@ namespace DeLogsReader.Tests
 
             Assert.Equal(new[] { "a.log", "an error here", "warning: disk low", "user MARK seen", "last error", "empty.txt" }, Search());
             Assert.Equal(new[] { null, "error", "warning", "user", "error", null }, Rows.Select(r => r.SearchString));
-            Assert.Equal(Search(), Control<ListBox>("listBox1").Items.Cast<string>());
+            Assert.Equal(Rows.Select(r => r.ContentLine), Control<ListBox>("listBox1").Items.Cast<string>());
             Assert.Equal(2, Control<ProgressBar>("progressBar1").Maximum);
             Assert.Equal(0, Control<ProgressBar>("progressBar1").Value);
 

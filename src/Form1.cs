@@ -355,7 +355,7 @@ namespace DeLogsReader
                     while (Currentpos < Linelist[listBox1.SelectedIndex].IndexOnSearch)
                     {
 
-                        if (Currentpos != 0)
+                        if (numLines != 0)
                         {
                             Currentpos += 2;
                         }
@@ -394,9 +394,9 @@ namespace DeLogsReader
                         frmOnTop.AddLineToText(Linelist[listBox1.SelectedIndex].SourceFile + ":");
                         frmOnTop.AddLineToText("");
 
-                        // This shows RangeMin lines before and RangeMax lines after the computed
-                        // line number. Indexes outside the file are skipped.
-                        for (int l = numLines - System.Convert.ToInt32(RangeMinTxt.Text); l < numLines + System.Convert.ToInt32(RangeMaxTxt.Text); l++)
+                        // This shows RangeMin lines before and RangeMax lines after the match, whose
+                        // index in txtlines is numLines - 1. Indexes outside the file are skipped.
+                        for (int l = numLines - 1 - System.Convert.ToInt32(RangeMinTxt.Text); l < numLines + System.Convert.ToInt32(RangeMaxTxt.Text); l++)
                         {
                             if (l >= 0 && l <= txtlines.Count - 1)
                             {
@@ -420,6 +420,11 @@ namespace DeLogsReader
 
         private void listBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (listBox1.SelectedIndex < 0)
+            {
+                return;
+            }
+
             for (int i = 0; i < filelistBox.Items.Count; i++)
             {
                 // StartsWith lets the file list entry match the row's source file name.
@@ -477,18 +482,19 @@ namespace DeLogsReader
         /// <summary>
         /// This cuts the "\r\n"-delimited line that contains offset match out of allRead. start is
         /// the previous match, and the walk begins at the line break before it so that it doesn't
-        /// begin at 0 again for every match. When match equals start, the walk begins at 0.
+        /// begin at the first line break again for every match. When match equals start, the walk
+        /// begins at the first line break.
         /// </summary>
         private string GetLine(string allRead, int match, int start)
         {
 
             string linecontent = "";
             int currpos = 0;
-            int InIndex = 0;
+            int InIndex = allRead.IndexOf("\r\n");
 
             if (match != start)
             {
-                InIndex = Math.Max(0, allRead.LastIndexOf("\r\n", start));
+                InIndex = Math.Max(InIndex, allRead.LastIndexOf("\r\n", start));
             }
 
             while (InIndex <= match && InIndex >= 0)
@@ -499,9 +505,9 @@ namespace DeLogsReader
                 InIndex = allRead.IndexOf("\r\n", currpos + 2);
             }
 
-            // currpos is 0 only when the line is the first one. Every other currpos points at a
-            // "\r\n", which has to be skipped.
-            if (currpos != 0)
+            // currpos is 0 when the line is the first one, unless the text begins with a "\r\n".
+            // Every other currpos points at a "\r\n", which has to be skipped.
+            if (currpos != 0 || allRead.IndexOf("\r\n") == 0)
             {
                 currpos += 2;
             }

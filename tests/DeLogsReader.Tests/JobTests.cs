@@ -70,7 +70,14 @@ namespace DeLogsReader.Tests
             results.SelectedIndex = 1;
             DoubleClick("listBox1_MouseDoubleClick", results, 1);
 
-            Assert.Equal(new[] { "ctx.log:", "", "line 4", "line 5 error", "line 6", "line 7", "" }, TextWindowLines("Line 5 in ctx.log"));
+            Assert.Equal(new[] { "ctx.log:", "", "line 3", "line 4", "line 5 error", "line 6", "line 7", "" }, TextWindowLines("Line 5 in ctx.log"));
+
+            WriteLog("ctx.log", "", "line 2 error", "line 3");
+            Search();
+            results.SelectedIndex = 1;
+            DoubleClick("listBox1_MouseDoubleClick", results, 1);
+
+            Assert.Equal(new[] { "ctx.log:", "", "", "line 2 error", "line 3", "" }, TextWindowLines("Line 2 in ctx.log"));
         }
 
         [Fact]
@@ -99,6 +106,9 @@ namespace DeLogsReader.Tests
 
             Control<ListBox>("listBox1").SelectedIndex = 3;
 
+            Assert.Equal(new[] { "b.log" }, files.SelectedItems.Cast<string>());
+
+            Control<ListBox>("listBox1").ClearSelected();
             Assert.Equal(new[] { "b.log" }, files.SelectedItems.Cast<string>());
         }
 

@@ -90,12 +90,18 @@ namespace DeLogsReader.Tests
         }
 
         [Fact]
-        public void LineWithTwoTermsIsListedWholeForEach()
+        public void MatchedLinesAreListedWhole()
         {
             WriteLog("a.log", "first", "an error and a warning", "last");
             Start();
 
             Assert.Equal(new[] { "a.log", "an error and a warning", "an error and a warning" }, Search());
+
+            WriteLog("a.log", "", "an error", "last");
+            Assert.Equal(new[] { "a.log", "an error" }, Search());
+
+            WriteLog("a.log", "#", "an error", "last");
+            Assert.Equal(new[] { "a.log", "an error" }, Search());
         }
 
         private Color InkOf(int index)

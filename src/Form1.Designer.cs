@@ -35,7 +35,7 @@ namespace DeLogsReader
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.listBox1 = new System.Windows.Forms.ListBox();
             this.contextMenuStripListBox = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.CopyClipboardBtn = new System.Windows.Forms.ToolStripMenuItem();
+            this.allToTextToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.selectionToTextToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.label4 = new System.Windows.Forms.Label();
@@ -44,10 +44,10 @@ namespace DeLogsReader
             this.SearchOptionsFrame = new System.Windows.Forms.GroupBox();
             this.filelistBox = new System.Windows.Forms.ListBox();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
-            this.SearchForCombo = new System.Windows.Forms.CheckedListBox();
+            this.SearchForListBox = new System.Windows.Forms.CheckedListBox();
             this.UserDefinedTxt = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
-            this.StartSeacrhBtn = new System.Windows.Forms.Button();
+            this.StartSearchBtn = new System.Windows.Forms.Button();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.progressBar1 = new System.Windows.Forms.ProgressBar();
             this.OptionsTab = new System.Windows.Forms.TabPage();
@@ -60,7 +60,7 @@ namespace DeLogsReader
             this.AddExtensionBtn = new System.Windows.Forms.Button();
             this.label9 = new System.Windows.Forms.Label();
             this.ExtensionsListBox = new System.Windows.Forms.ListBox();
-            this.SaveSetingsTxt = new System.Windows.Forms.Button();
+            this.SaveSettingsBtn = new System.Windows.Forms.Button();
             this.label7 = new System.Windows.Forms.Label();
             this.RangeMaxTxt = new System.Windows.Forms.TextBox();
             this.label6 = new System.Windows.Forms.Label();
@@ -68,7 +68,7 @@ namespace DeLogsReader
             this.DefaultFolderBtn = new System.Windows.Forms.Button();
             this.label5 = new System.Windows.Forms.Label();
             this.SourceDiag = new System.Windows.Forms.FolderBrowserDialog();
-            this.Pocessinglabel = new System.Windows.Forms.Label();
+            this.ProcessingLabel = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.OpenFileDiag = new System.Windows.Forms.OpenFileDialog();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
@@ -148,18 +148,18 @@ namespace DeLogsReader
             // contextMenuStripListBox
             // 
             this.contextMenuStripListBox.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.CopyClipboardBtn,
+            this.allToTextToolStripMenuItem,
             this.selectionToTextToolStripMenuItem});
             this.contextMenuStripListBox.Name = "contextMenuStripListBox";
             this.contextMenuStripListBox.Size = new System.Drawing.Size(203, 48);
             // 
-            // CopyClipboardBtn
+            // allToTextToolStripMenuItem
             // 
-            this.CopyClipboardBtn.Name = "CopyClipboardBtn";
-            this.CopyClipboardBtn.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.T | System.Windows.Forms.Keys.Control)));
-            this.CopyClipboardBtn.Size = new System.Drawing.Size(202, 22);
-            this.CopyClipboardBtn.Text = "All to text";
-            this.CopyClipboardBtn.Click += new System.EventHandler(this.CopyClipboardBtn_Click);
+            this.allToTextToolStripMenuItem.Name = "allToTextToolStripMenuItem";
+            this.allToTextToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.T | System.Windows.Forms.Keys.Control)));
+            this.allToTextToolStripMenuItem.Size = new System.Drawing.Size(202, 22);
+            this.allToTextToolStripMenuItem.Text = "All to text";
+            this.allToTextToolStripMenuItem.Click += new System.EventHandler(this.allToTextToolStripMenuItem_Click);
             // 
             // selectionToTextToolStripMenuItem
             // 
@@ -236,10 +236,10 @@ namespace DeLogsReader
             // 
             // groupBox5
             // 
-            this.groupBox5.Controls.Add(this.SearchForCombo);
+            this.groupBox5.Controls.Add(this.SearchForListBox);
             this.groupBox5.Controls.Add(this.UserDefinedTxt);
             this.groupBox5.Controls.Add(this.label1);
-            this.groupBox5.Controls.Add(this.StartSeacrhBtn);
+            this.groupBox5.Controls.Add(this.StartSearchBtn);
             this.groupBox5.Dock = System.Windows.Forms.DockStyle.Top;
             this.groupBox5.Location = new System.Drawing.Point(3, 16);
             this.groupBox5.Name = "groupBox5";
@@ -247,14 +247,14 @@ namespace DeLogsReader
             this.groupBox5.TabIndex = 15;
             this.groupBox5.TabStop = false;
             // 
-            // SearchForCombo
+            // SearchForListBox
             // 
-            this.SearchForCombo.Dock = System.Windows.Forms.DockStyle.Top;
-            this.SearchForCombo.FormattingEnabled = true;
-            this.SearchForCombo.Location = new System.Drawing.Point(3, 16);
-            this.SearchForCombo.Name = "SearchForCombo";
-            this.SearchForCombo.Size = new System.Drawing.Size(137, 49);
-            this.SearchForCombo.TabIndex = 2;
+            this.SearchForListBox.Dock = System.Windows.Forms.DockStyle.Top;
+            this.SearchForListBox.FormattingEnabled = true;
+            this.SearchForListBox.Location = new System.Drawing.Point(3, 16);
+            this.SearchForListBox.Name = "SearchForListBox";
+            this.SearchForListBox.Size = new System.Drawing.Size(137, 49);
+            this.SearchForListBox.TabIndex = 2;
             // 
             // UserDefinedTxt
             // 
@@ -272,15 +272,15 @@ namespace DeLogsReader
             this.label1.TabIndex = 1;
             this.label1.Text = "User defined search:";
             // 
-            // StartSeacrhBtn
+            // StartSearchBtn
             // 
-            this.StartSeacrhBtn.Location = new System.Drawing.Point(6, 113);
-            this.StartSeacrhBtn.Name = "StartSeacrhBtn";
-            this.StartSeacrhBtn.Size = new System.Drawing.Size(72, 21);
-            this.StartSeacrhBtn.TabIndex = 2;
-            this.StartSeacrhBtn.Text = "Start search";
-            this.StartSeacrhBtn.UseVisualStyleBackColor = true;
-            this.StartSeacrhBtn.Click += new System.EventHandler(this.StartSeacrhBtn_Click);
+            this.StartSearchBtn.Location = new System.Drawing.Point(6, 113);
+            this.StartSearchBtn.Name = "StartSearchBtn";
+            this.StartSearchBtn.Size = new System.Drawing.Size(72, 21);
+            this.StartSearchBtn.TabIndex = 2;
+            this.StartSearchBtn.Text = "Start search";
+            this.StartSearchBtn.UseVisualStyleBackColor = true;
+            this.StartSearchBtn.Click += new System.EventHandler(this.StartSearchBtn_Click);
             // 
             // groupBox3
             // 
@@ -325,7 +325,7 @@ namespace DeLogsReader
             this.Options.Controls.Add(this.label9);
             this.Options.Controls.Add(this.ExtensionsListBox);
             this.Options.Controls.Add(this.UseQuotesCheck);
-            this.Options.Controls.Add(this.SaveSetingsTxt);
+            this.Options.Controls.Add(this.SaveSettingsBtn);
             this.Options.Controls.Add(this.label7);
             this.Options.Controls.Add(this.RangeMaxTxt);
             this.Options.Controls.Add(this.label6);
@@ -412,15 +412,15 @@ namespace DeLogsReader
             this.ExtensionsListBox.Size = new System.Drawing.Size(92, 82);
             this.ExtensionsListBox.TabIndex = 12;
             // 
-            // SaveSetingsTxt
+            // SaveSettingsBtn
             // 
-            this.SaveSetingsTxt.Location = new System.Drawing.Point(442, 219);
-            this.SaveSetingsTxt.Name = "SaveSetingsTxt";
-            this.SaveSetingsTxt.Size = new System.Drawing.Size(77, 25);
-            this.SaveSetingsTxt.TabIndex = 7;
-            this.SaveSetingsTxt.Text = "Save";
-            this.SaveSetingsTxt.UseVisualStyleBackColor = true;
-            this.SaveSetingsTxt.Click += new System.EventHandler(this.SaveSetingsTxt_Click);
+            this.SaveSettingsBtn.Location = new System.Drawing.Point(442, 219);
+            this.SaveSettingsBtn.Name = "SaveSettingsBtn";
+            this.SaveSettingsBtn.Size = new System.Drawing.Size(77, 25);
+            this.SaveSettingsBtn.TabIndex = 7;
+            this.SaveSettingsBtn.Text = "Save";
+            this.SaveSettingsBtn.UseVisualStyleBackColor = true;
+            this.SaveSettingsBtn.Click += new System.EventHandler(this.SaveSettingsBtn_Click);
             // 
             // label7
             // 
@@ -479,13 +479,13 @@ namespace DeLogsReader
             // 
             this.SourceDiag.ShowNewFolderButton = false;
             // 
-            // Pocessinglabel
+            // ProcessingLabel
             // 
-            this.Pocessinglabel.AutoSize = true;
-            this.Pocessinglabel.Location = new System.Drawing.Point(877, 725);
-            this.Pocessinglabel.Name = "Pocessinglabel";
-            this.Pocessinglabel.Size = new System.Drawing.Size(0, 13);
-            this.Pocessinglabel.TabIndex = 2;
+            this.ProcessingLabel.AutoSize = true;
+            this.ProcessingLabel.Location = new System.Drawing.Point(877, 725);
+            this.ProcessingLabel.Name = "ProcessingLabel";
+            this.ProcessingLabel.Size = new System.Drawing.Size(0, 13);
+            this.ProcessingLabel.TabIndex = 2;
             // 
             // label2
             // 
@@ -600,7 +600,7 @@ namespace DeLogsReader
             // Form1
             // 
             this.ClientSize = new System.Drawing.Size(1052, 689);
-            this.Controls.Add(this.Pocessinglabel);
+            this.Controls.Add(this.ProcessingLabel);
             this.Controls.Add(this.tabControl1);
             this.Controls.Add(this.menuStrip1);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -640,20 +640,20 @@ namespace DeLogsReader
         private System.Windows.Forms.ListBox filelistBox;
         private System.Collections.Generic.List<Linea> Linelist = new System.Collections.Generic.List<Linea>();
         private System.Windows.Forms.ProgressBar progressBar1;
-        private System.Windows.Forms.Label Pocessinglabel;
+        private System.Windows.Forms.Label ProcessingLabel;
         private System.Windows.Forms.GroupBox SearchOptionsFrame;
         private System.Windows.Forms.TextBox UserDefinedTxt;
         private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.CheckedListBox SearchForCombo;
+        private System.Windows.Forms.CheckedListBox SearchForListBox;
         private System.Windows.Forms.TextBox DefaultPathText;
         private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.Button StartSeacrhBtn;
+        private System.Windows.Forms.Button StartSearchBtn;
         private System.Windows.Forms.GroupBox Options;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Button DefaultFolderBtn;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.TextBox RangeMinTxt;
-        private System.Windows.Forms.Button SaveSetingsTxt;
+        private System.Windows.Forms.Button SaveSettingsBtn;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.TextBox RangeMaxTxt;
         private System.Windows.Forms.CheckBox UseQuotesCheck;
@@ -681,7 +681,7 @@ namespace DeLogsReader
         private System.Windows.Forms.ToolStripMenuItem versionNotesToolStripMenuItem;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ContextMenuStrip contextMenuStripListBox;
-        private System.Windows.Forms.ToolStripMenuItem CopyClipboardBtn;
+        private System.Windows.Forms.ToolStripMenuItem allToTextToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem selectionToTextToolStripMenuItem;
     }
 }

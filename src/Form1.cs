@@ -45,11 +45,11 @@ namespace DeLogsReader
                 for (int i = 0; i < FileListBox.Items.Count; i++)
                     FileListBox.SetSelected(i, true); 
               
-                StartSeacrhBtn.Enabled = true;
+                StartSearchBtn.Enabled = true;
             }
             catch (Exception)
             {
-                StartSeacrhBtn.Enabled = false;
+                StartSearchBtn.Enabled = false;
             }
         }
 
@@ -71,9 +71,9 @@ namespace DeLogsReader
                 int j; //tmp j
                 int i = 0; // contador de lineas
                 int file = 0; //contador de archivos;
-                int endline = 0;
+                int previous = 0;
                 string errmsg, filepath, msg;
-                StartSeacrhBtn.Enabled = false;
+                StartSearchBtn.Enabled = false;
                 progressBar1.Minimum = 0;
                 // The progress bar counts one step per selected file. This overrides the designer
                 // Maximum of 200.
@@ -101,19 +101,19 @@ namespace DeLogsReader
                         var matches = new System.Collections.Generic.List<int>();
                         System.Collections.Generic.List<int> indx = new System.Collections.Generic.List<int>();
 
-                        for (int sname = 0; sname < SearchForCombo.CheckedItems.Count; sname++)
+                        for (int sname = 0; sname < SearchForListBox.CheckedItems.Count; sname++)
                         {
                             if (UseQuotesCheck.Checked)
                             {
                                 // With UseQuotesCheck set, a built-in term only matches when a
                                 // double quote comes directly before it, for example "error. The
                                 // lowercasing means the log text must be lowercase to match.
-                                matches = GetMatches(@"""" + (SearchForCombo.CheckedItems[sname].ToString()).ToLower(), allRead);
+                                matches = GetMatches(@"""" + (SearchForListBox.CheckedItems[sname].ToString()).ToLower(), allRead);
 
                             }
                             else
                             {
-                                matches = GetMatches((SearchForCombo.CheckedItems[sname].ToString()).ToLower(), allRead);
+                                matches = GetMatches((SearchForListBox.CheckedItems[sname].ToString()).ToLower(), allRead);
                             }
 
                             // Cap example: with LimitMatches 50 and 80 hits, the 30 earliest are
@@ -121,7 +121,7 @@ namespace DeLogsReader
                             // Otherwise the last 30 are dropped, so the first 50 remain.
                             if (matches.Count > Settings1.Default.LimitMatches)
                             {
-                                msg = msg + (SearchForCombo.CheckedItems[sname].ToString()) + " found (" + matches.Count.ToString() + ") times¦";
+                                msg = msg + (SearchForListBox.CheckedItems[sname].ToString()) + " found (" + matches.Count.ToString() + ") times¦";
 
                                 if (StartEndChkbox.Checked)
                                 {
@@ -195,15 +195,15 @@ namespace DeLogsReader
                         
                             if (r - 1 < 0)
                             {
-                                endline = 0;
+                                previous = 0;
                             }
                             else
                             {
-                                endline = r - 1;
+                                previous = r - 1;
                             }
                                     
 
-                                    string linecontent = GetLine(allRead, indx[r], indx[endline]);
+                                    string linecontent = GetLine(allRead, indx[r], indx[previous]);
                                     Linelist.Insert(i, new Linea());
                                     Linelist[i].SourceFile = flist.SelectedItems[file].ToString();
                                     Linelist[i].ContentLine = linecontent;
@@ -275,7 +275,7 @@ namespace DeLogsReader
             }
             finally
             {
-                StartSeacrhBtn.Enabled = true;
+                StartSearchBtn.Enabled = true;
                 progressBar1.Value = 0;
             }
         }
@@ -576,9 +576,9 @@ namespace DeLogsReader
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            SearchForCombo.Items.Add("Error", true);
-            SearchForCombo.Items.Add("Warning", true);
-            SearchForCombo.Items.Add("Info", false);
+            SearchForListBox.Items.Add("Error", true);
+            SearchForListBox.Items.Add("Warning", true);
+            SearchForListBox.Items.Add("Info", false);
 
             RangeMaxTxt.Text = Settings1.Default.RangeMax.ToString();
             RangeMinTxt.Text = Settings1.Default.RangeMin.ToString();
@@ -593,7 +593,7 @@ namespace DeLogsReader
             FillFileList(filelistBox);
         }
 
-        private void StartSeacrhBtn_Click(object sender, EventArgs e)
+        private void StartSearchBtn_Click(object sender, EventArgs e)
         {
 
             if (filelistBox.Items.Count > 0)
@@ -614,7 +614,7 @@ namespace DeLogsReader
             DefaultPathText.Text = SourceDiag.SelectedPath;
         }
 
-        private void SaveSetingsTxt_Click(object sender, EventArgs e)
+        private void SaveSettingsBtn_Click(object sender, EventArgs e)
         {
 
             try
@@ -726,7 +726,7 @@ namespace DeLogsReader
         /// This copies the display text of every result row, header and summary rows included, into
         /// a text window.
         /// </summary>
-        private void CopyClipboardBtn_Click(object sender, EventArgs e)
+        private void allToTextToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
             OpenResults frmOnTop = new OpenResults();

@@ -61,7 +61,7 @@ namespace DeLogsReader.Tests
 
         protected string[] Search()
         {
-            Click("StartSeacrhBtn_Click");
+            Click("StartSearchBtn_Click");
             return Rows.Select(r => r.ContentLine).ToArray();
         }
 

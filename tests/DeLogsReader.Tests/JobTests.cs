@@ -22,7 +22,7 @@ namespace DeLogsReader.Tests
             Start();
 
             Assert.Equal(new[] { "Main", "Options" }, Control<TabControl>("tabControl1").TabPages.Cast<TabPage>().Select(p => p.Text));
-            var terms = Control<CheckedListBox>("SearchForCombo");
+            var terms = Control<CheckedListBox>("SearchForListBox");
             Assert.Equal(new[] { "Error", "Warning", "Info" }, terms.Items.Cast<string>());
             Assert.Equal(new[] { "Error", "Warning" }, terms.CheckedItems.Cast<string>());
             AssertOptionsShown();
@@ -41,7 +41,7 @@ namespace DeLogsReader.Tests
             File.WriteAllText(Path.Combine(other, "b.txt"), "");
             File.WriteAllText(Path.Combine(other, "c.dat"), "");
             var files = Control<ListBox>("filelistBox");
-            var search = Control<Button>("StartSeacrhBtn");
+            var search = Control<Button>("StartSearchBtn");
 
             Control<TextBox>("SourceFolderTxt").Text = other;
             Click("SourceFolderTxt_LostFocus");
@@ -120,7 +120,7 @@ namespace DeLogsReader.Tests
             Search();
             var results = Control<ListBox>("listBox1");
 
-            Click("CopyClipboardBtn_Click");
+            Click("allToTextToolStripMenuItem_Click");
             Assert.Equal(new[] { "a.log", "error 1", "warning 2", "" }, TextWindowLines("Results Content "));
             Application.OpenForms.OfType<OpenResults>().Single().Close();
 
@@ -153,7 +153,7 @@ namespace DeLogsReader.Tests
             }
             extensions.SelectedIndex = 0;
             Click("RemoveExtBtn_Click");
-            Click("SaveSetingsTxt_Click");
+            Click("SaveSettingsBtn_Click");
             Form.Close();
 
             Settings1.Default.Reload();

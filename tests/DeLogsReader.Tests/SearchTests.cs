@@ -82,7 +82,7 @@ namespace DeLogsReader.Tests
         {
             WriteLog("a.log", "info: retry after error", "error alone");
             Start();
-            Control<CheckedListBox>("SearchForCombo").SetItemChecked(2, true);
+            Control<CheckedListBox>("SearchForListBox").SetItemChecked(2, true);
 
             Search();
 

@@ -40,7 +40,7 @@ namespace DeLogsReader
                 // One GetFiles call per pattern, so a file that matches two patterns is listed
                 // twice.
                 for (int i = 0; i < Settings1.Default.Extensions.Count; i++) 
-                FileListBox.Items.AddRange(Array.ConvertAll(SourceInfo.GetFiles(Settings1.Default.Extensions[i].ToString()), f => f.Name));
+                FileListBox.Items.AddRange(Array.ConvertAll(SourceInfo.GetFiles(Settings1.Default.Extensions[i]), f => f.Name));
 
                 for (int i = 0; i < FileListBox.Items.Count; i++)
                     FileListBox.SetSelected(i, true); 
@@ -68,11 +68,10 @@ namespace DeLogsReader
                 targetbox.Items.Clear();
                 Linelist.Clear();
 
-                int j; //tmp j
                 int i = 0; // contador de lineas
                 int file = 0; //contador de archivos;
                 int previous = 0;
-                string errmsg, filepath, msg;
+                string filepath, msg;
                 StartSearchBtn.Enabled = false;
                 progressBar1.Minimum = 0;
                 // The progress bar counts one step per selected file. This overrides the designer
@@ -95,7 +94,6 @@ namespace DeLogsReader
                         FileStream fs = new FileStream(filepath, FileMode.Open, FileAccess.Read, FileShare.Read);
                         StreamReader reader = new StreamReader(fs);
 
-                        j = i;
                         msg = "Limit of matches for string(s): ";
                         string allRead = reader.ReadToEnd();
                         var matches = new System.Collections.Generic.List<int>();
@@ -129,7 +127,7 @@ namespace DeLogsReader
                                 }
                                 else
                                 {
-                                    matches.RemoveRange((int)Settings1.Default.LimitMatches, matches.Count - Settings1.Default.LimitMatches);
+                                    matches.RemoveRange(Settings1.Default.LimitMatches, matches.Count - Settings1.Default.LimitMatches);
                                 }                                
                             }
 
@@ -154,7 +152,7 @@ namespace DeLogsReader
                                 }
                                 else
                                 {
-                                    matches.RemoveRange((int)Settings1.Default.LimitMatches, matches.Count - Settings1.Default.LimitMatches);
+                                    matches.RemoveRange(Settings1.Default.LimitMatches, matches.Count - Settings1.Default.LimitMatches);
                                 }
 
                             }
@@ -210,7 +208,7 @@ namespace DeLogsReader
                                     Linelist[i].IndexNumber = i;
                                     // The character offset of the line start is kept so that a
                                     // double-click can turn it back into a line number.
-                                    Linelist[i].IndexOnSearch = Convert.ToInt32(indx[r].ToString());
+                                    Linelist[i].IndexOnSearch = indx[r];
                                     AssignSearchLinelist(i);
                                                                                                 
                                     targetbox.Items.Add(Linelist[i].ContentLine);
@@ -243,12 +241,11 @@ namespace DeLogsReader
                     }
                     catch (Exception errobj)
                     {
-                        errmsg = errobj.Message.ToString();
                         DialogResult Diagres;
 
                         // On a failed file the user can go on with the next file or stop. In both
                         // cases the progress bar still moves by one.
-                        Diagres = MessageBox.Show(errmsg + " Do you want to continue with next file?", "Error", MessageBoxButtons.YesNo, MessageBoxIcon.Error);
+                        Diagres = MessageBox.Show(errobj.Message + " Do you want to continue with next file?", "Error", MessageBoxButtons.YesNo, MessageBoxIcon.Error);
                         if (Diagres == DialogResult.No)
                         {
                             file = flist.Items.Count;
@@ -270,7 +267,7 @@ namespace DeLogsReader
             catch (Exception errobj)
             {
 
-                MessageBox.Show(errobj.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(errobj.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             }
             finally
@@ -319,7 +316,7 @@ namespace DeLogsReader
 
             if (index != System.Windows.Forms.ListBox.NoMatches)
             {
-                System.Diagnostics.Process p = System.Diagnostics.Process.Start(SourceFolderTxt.Text + "\\" + filelistBox.SelectedItem.ToString());
+                System.Diagnostics.Process.Start(SourceFolderTxt.Text + "\\" + filelistBox.SelectedItem.ToString());
             }
 
         }
@@ -374,7 +371,7 @@ namespace DeLogsReader
 
                     while ((Linecontent = reader.ReadLine()) != null)
                     {
-                        txtlines.Add(Linecontent.ToString());
+                        txtlines.Add(Linecontent);
                     }
 
                     reader.Close();
@@ -384,7 +381,7 @@ namespace DeLogsReader
                     // associated program and not a context window.
                     if (chars == 0)
                     {
-                        System.Diagnostics.Process p = System.Diagnostics.Process.Start(lp.ToString());
+                        System.Diagnostics.Process.Start(lp);
                     }
                     else
                     {
@@ -400,7 +397,7 @@ namespace DeLogsReader
                         {
                             if (l >= 0 && l <= txtlines.Count - 1)
                             {
-                                frmOnTop.AddLineToText(txtlines[l].ToString());
+                                frmOnTop.AddLineToText(txtlines[l]);
                             }
                         }
 
@@ -414,7 +411,7 @@ namespace DeLogsReader
             catch (Exception errobj)
             {
 
-                MessageBox.Show(errobj.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(errobj.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -588,7 +585,7 @@ namespace DeLogsReader
             SourceFolderTxt.Text = Settings1.Default.DefaultPath;
             LimitmatchTxt.Text = Settings1.Default.LimitMatches.ToString();
 
-            for (int i = 0; i < Settings1.Default.Extensions.Count; i++) ExtensionsListBox.Items.Add(Settings1.Default.Extensions[i].ToString());
+            for (int i = 0; i < Settings1.Default.Extensions.Count; i++) ExtensionsListBox.Items.Add(Settings1.Default.Extensions[i]);
 
             FillFileList(filelistBox);
         }
@@ -641,7 +638,7 @@ namespace DeLogsReader
             catch (Exception errobj)
             {
 
-                MessageBox.Show(errobj.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(errobj.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -652,9 +649,9 @@ namespace DeLogsReader
             if (AddExtTxt.Text != "")
             {
                 // Duplicate check is exact string equality, so "*.log" and "*.LOG" are both kept.
-                if (!(ExtensionsListBox.Items.Contains(AddExtTxt.Text.ToString())))
+                if (!(ExtensionsListBox.Items.Contains(AddExtTxt.Text)))
                 {
-                    ExtensionsListBox.Items.Add(AddExtTxt.Text.ToString());
+                    ExtensionsListBox.Items.Add(AddExtTxt.Text);
                 }
 
 
@@ -711,11 +708,11 @@ namespace DeLogsReader
             ShowWOresultsCheck.Checked = Settings1.Default.ShowEmptyFiles;
             SourceFolderTxt.Text = Settings1.Default.DefaultPath;
             LimitmatchTxt.Text = Settings1.Default.LimitMatches.ToString();
-            DefaultPathText.Text = Settings1.Default.DefaultPath.ToString();
+            DefaultPathText.Text = Settings1.Default.DefaultPath;
             ExtensionsListBox.Items.Clear();
             ExtensionsListBox.Refresh();
 
-            for (int i = 0; i < Settings1.Default.Extensions.Count; i++) ExtensionsListBox.Items.Add(Settings1.Default.Extensions[i].ToString());
+            for (int i = 0; i < Settings1.Default.Extensions.Count; i++) ExtensionsListBox.Items.Add(Settings1.Default.Extensions[i]);
 
             FillFileList(filelistBox);
 
